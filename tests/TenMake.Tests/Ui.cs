@@ -51,20 +51,22 @@ namespace TenMake.Tests
             Click(form, "NamLabel" + slot + "_Click");
         }
 
-        // Runs the action while a timer hands every window that opens to answer, which must close
-        // it. Returns the windows seen, in order.
+        // Runs the action while a timer hands every window that comes up to answer, which must
+        // close it. Windows already on screen are left alone. Returns the windows seen, in order.
         public static List<Form> Answering(Action action, Action<Form> answer)
         {
             List<Form> seen = new List<Form>();
-            HashSet<Form> before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            HashSet<Form> showing = new HashSet<Form>(Application.OpenForms.Cast<Form>().Where(f => f.Visible));
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (!before.Contains(open) && open.Visible)
+                    if (open.Visible && showing.Add(open))
                     {
-                        before.Add(open);
+                        // A dialog shown again later, as Form1 does with its one clear dialog,
+                        // is answered again.
+                        open.VisibleChanged += (s2, e2) => showing.Remove(open);
                         seen.Add(open);
                         answer(open);
                     }
