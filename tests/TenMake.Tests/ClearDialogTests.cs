@@ -5,24 +5,14 @@ namespace TenMake.Tests
 {
     public class ClearDialogTests
     {
-        // 2 and 5 in the third formula, with the operator chosen on its spinner.
-        static Form1 ThirdRow(int operatorIndex)
-        {
-            Form1 form = Ui.Dealt(2, 5, 1, 3);
-            Ui.Place(form, "RndNo1", 5);
-            Ui.Place(form, "RndNo2", 6);
-            Ui.Get<DomainUpDown>(form, "operatDomainUpDown3").SelectedIndex = operatorIndex;
-            return form;
-        }
-
         [Fact]
         public void TenInTheThirdRowOpensTheClearDialogOnEveryWin()
         {
-            using (Form1 form = ThirdRow(2))
+            using (Form1 form = Ui.Dealt(2, 5, 1, 3))
             {
                 var seen = Ui.Answering(() =>
                 {
-                    Ui.Click(form, "EqualsButton3_Click");
+                    Ui.Play(form, 3, "RndNo1", "RndNo2", Ui.Times);
                     Ui.Click(form, "EqualsButton3_Click");
                 }, dialog => Ui.Get<Button>(dialog, "okButton").PerformClick());
 
@@ -37,9 +27,9 @@ namespace TenMake.Tests
         [Fact]
         public void OtherResultShowsTheRetryMessageAndNoClearDialog()
         {
-            using (Form1 form = ThirdRow(0))
+            using (Form1 form = Ui.Dealt(2, 5, 1, 3))
             {
-                var seen = Ui.Answering(() => Ui.Click(form, "EqualsButton3_Click"), dialog => dialog.Close());
+                var seen = Ui.Answering(() => Ui.Play(form, 3, "RndNo1", "RndNo2", Ui.Plus), dialog => dialog.Close());
 
                 Assert.Single(seen);
                 Assert.IsNotType<Form2>(seen[0]);

@@ -10,9 +10,10 @@ namespace TenMake.Tests
         {
             using (Form1 form = new Form1())
             {
-                int[] digits = Enumerable.Range(1, 4).Select(i => int.Parse(Ui.Label(form, "rndNo" + i).Text)).ToArray();
+                string digits = Ui.Digits(form);
 
-                Assert.All(digits, d => Assert.InRange(d, 1, 9));
+                Assert.Equal(4, digits.Length);
+                Assert.All(digits, d => Assert.InRange(d, '1', '9'));
                 Assert.Equal(4, digits.Distinct().Count());
             }
         }
@@ -22,9 +23,7 @@ namespace TenMake.Tests
         {
             using (Form1 form = Ui.Dealt(8, 4, 3, 7))
             {
-                string shown = string.Concat(Enumerable.Range(1, 4).Select(i => Ui.Label(form, "rndNo" + i).Text));
-
-                Assert.Equal("8537", shown);
+                Assert.Equal("8537", Ui.Digits(form));
             }
         }
     }

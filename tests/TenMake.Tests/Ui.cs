@@ -15,9 +15,18 @@ namespace TenMake.Tests
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
+        // A field of the object, declared by its class or a base class.
         public static T Get<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, Any).GetValue(owner);
+            for (Type type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, Any | BindingFlags.DeclaredOnly);
+                if (field != null)
+                {
+                    return (T)field.GetValue(owner);
+                }
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
         }
 
         public static Label Label(Form1 form, string name)
@@ -29,6 +38,12 @@ namespace TenMake.Tests
         public static void Click(Form1 form, string handler)
         {
             typeof(Form1).GetMethod(handler, Any).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        // The four dealt digits as shown, left to right.
+        public static string Digits(Form1 form)
+        {
+            return string.Concat(Enumerable.Range(1, 4).Select(i => Label(form, "rndNo" + i).Text));
         }
 
         // A form dealt the given digits in manual mode, as 手動設定 and 決定 do.
@@ -49,6 +64,26 @@ namespace TenMake.Tests
         {
             Click(form, source + "_Click");
             Click(form, "NamLabel" + slot + "_Click");
+        }
+
+        // Operator spinner indexes, in the order of the spinner's items.
+        public const int Plus = 0, Minus = 1, Times = 2, Divide = 3;
+
+        // Fills a formula's two slots, chooses its operator and presses its ＝.
+        public static void Play(Form1 form, int row, string left, string right, int op)
+        {
+            Place(form, left, 2 * row - 1);
+            Place(form, right, 2 * row);
+            Get<DomainUpDown>(form, "operatDomainUpDown" + row).SelectedIndex = op;
+            Click(form, "EqualsButton" + row + "_Click");
+        }
+
+        // With 9, 1, 5 and 3 dealt, plays (9 － 1) ＋ (5 － 3) = 10 and closes the clear dialog.
+        public static List<Form> PlayTen(Form1 form)
+        {
+            Play(form, 1, "RndNo1", "RndNo2", Minus);
+            Play(form, 2, "RndNo3", "RndNo4", Minus);
+            return Answering(() => Play(form, 3, "AnswerLabel1", "AnswerLabel2", Plus), dialog => dialog.Close());
         }
 
         // Runs the action while a timer hands every window that comes up to answer, which must
@@ -82,6 +117,16 @@ namespace TenMake.Tests
                 timer.Dispose();
             }
             return seen;
+        }
+
+        // Answers a save dialog as the player does: types the full path and presses Save.
+        public static Action<Form> SaveAs(FileDialog dialog, string path)
+        {
+            return window =>
+            {
+                Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                Get<Button>(dialog, "openSaveButton").PerformClick();
+            };
         }
 
         // The text of a message box that Mono shows as a managed form.
