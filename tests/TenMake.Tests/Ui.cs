@@ -132,8 +132,7 @@ namespace TenMake.Tests
         // The text of a message box that Mono shows as a managed form.
         public static string MessageText(Form box)
         {
-            FieldInfo text = box.GetType().GetField("msgbox_text", Any);
-            return text == null ? null : (string)text.GetValue(box);
+            return Get<string>(box, "msgbox_text");
         }
     }
 }
