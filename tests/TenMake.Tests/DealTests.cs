@@ -31,12 +31,7 @@ namespace TenMake.Tests
         {
             using (Form1 form = new Form1())
             {
-                Ui.Get<CheckBox>(form, "handCheckBox").Checked = true;
-                int[] spinners = { 9, 8, 7, 6 };
-                for (int i = 0; i < 4; i++)
-                {
-                    Ui.Get<NumericUpDown>(form, "numeric" + (i + 1) + "UpDown").Value = spinners[i];
-                }
+                Ui.Manual(form, 9, 8, 7, 6);
 
                 Ui.Click(form, handler);
 

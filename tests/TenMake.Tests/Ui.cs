@@ -46,15 +46,21 @@ namespace TenMake.Tests
             return string.Concat(Enumerable.Range(1, 4).Select(i => Label(form, "rndNo" + i).Text));
         }
 
-        // A form dealt the given digits in manual mode, as 手動設定 and 決定 do.
-        public static Form1 Dealt(params int[] digits)
+        // Ticks 手動設定 and sets the four spinners.
+        public static void Manual(Form1 form, params int[] digits)
         {
-            Form1 form = new Form1();
             Get<CheckBox>(form, "handCheckBox").Checked = true;
             for (int i = 0; i < 4; i++)
             {
                 Get<NumericUpDown>(form, "numeric" + (i + 1) + "UpDown").Value = digits[i];
             }
+        }
+
+        // A form dealt the given digits in manual mode, as 手動設定 and 決定 do.
+        public static Form1 Dealt(params int[] digits)
+        {
+            Form1 form = new Form1();
+            Manual(form, digits);
             Click(form, "OKButton_Click");
             return form;
         }
