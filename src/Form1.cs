@@ -380,6 +380,9 @@ namespace TenMake
                             System.Drawing.Image temporariryImage = namLabel1.Image;
                             namLabel1.Image = namLabel2.Image;
                             namLabel2.Image = temporariryImage;
+                            String temporaryString = d1;
+                            d1 = d2;
+                            d2 = temporaryString;
                         }
 
                         switch (setPlace1)
@@ -437,6 +440,9 @@ namespace TenMake
                             System.Drawing.Image temporariryImage = namLabel1.Image;
                             namLabel1.Image = namLabel2.Image;
                             namLabel2.Image = temporariryImage;
+                            String temporaryString = d1;
+                            d1 = d2;
+                            d2 = temporaryString;
                         }
 
                         switch (setPlace1)
@@ -589,6 +595,9 @@ namespace TenMake
                             System.Drawing.Image temporariryImage = namLabel3.Image;
                             namLabel3.Image = namLabel4.Image;
                             namLabel4.Image = temporariryImage;
+                            String temporaryString = d3;
+                            d3 = d4;
+                            d4 = temporaryString;
                         }
 
                         switch (setPlace3)
@@ -651,6 +660,9 @@ namespace TenMake
                             System.Drawing.Image temporariryImage = namLabel3.Image;
                             namLabel3.Image = namLabel4.Image;
                             namLabel4.Image = temporariryImage;
+                            String temporaryString = d3;
+                            d3 = d4;
+                            d4 = temporaryString;
                         }
 
                         switch (setPlace3)
@@ -811,6 +823,9 @@ namespace TenMake
                             System.Drawing.Image temporariryImage = namLabel5.Image;
                             namLabel5.Image = namLabel6.Image;
                             namLabel6.Image = temporariryImage;
+                            String temporaryString = d5;
+                            d5 = d6;
+                            d6 = temporaryString;
                         }
 
                         switch (setPlace5)
@@ -879,6 +894,9 @@ namespace TenMake
                             System.Drawing.Image temporariryImage = namLabel5.Image;
                             namLabel5.Image = namLabel6.Image;
                             namLabel6.Image = temporariryImage;
+                            String temporaryString = d5;
+                            d5 = d6;
+                            d6 = temporaryString;
                         }
 
                         switch (setPlace5)
@@ -1057,6 +1075,7 @@ namespace TenMake
             namLabel6.ForeColor = chngColor;
             answerLabel1.ForeColor = chngColor;
             answerLabel2.ForeColor = chngColor;
+            answerLabel3.ForeColor = chngColor;
 
             // All selection state, results and slot codes return to empty. The dealt digits nam1
             // to nam4 and the rndNo labels are left as they are.

@@ -13,16 +13,17 @@ namespace TenMake.Tests
             return Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + extension);
         }
 
+        // In デジタル style the 1 goes in first, so that － swaps the slots.
         [Theory]
-        [InlineData("アナログToolStripMenuItem_Click")]
-        [InlineData("デジタルToolStripMenuItem_Click")]
-        public void TextSaveWritesTheDigitsAndFormulas(string style)
+        [InlineData("アナログToolStripMenuItem_Click", "RndNo1", "RndNo2")]
+        [InlineData("デジタルToolStripMenuItem_Click", "RndNo2", "RndNo1")]
+        public void TextSaveWritesTheDigitsAndFormulas(string style, string left, string right)
         {
             string path = TempFile(".txt");
             using (Form1 form = Ui.Dealt(9, 1, 5, 3))
             {
                 Ui.Click(form, style);
-                Ui.PlayTen(form);
+                Ui.PlayTen(form, left, right);
 
                 var dialog = Ui.Get<SaveFileDialog>(form, "saveFileDialog");
                 Ui.Answering(() => Ui.Click(form, "SaveDataToolStripMenuItem_Click"), Ui.SaveAs(dialog, path));

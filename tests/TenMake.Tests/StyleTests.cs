@@ -10,7 +10,7 @@ namespace TenMake.Tests
         static readonly string[] Coloured =
         {
             "rndNo1", "rndNo2", "rndNo3", "rndNo4", "namLabel1", "namLabel2", "namLabel3",
-            "namLabel4", "namLabel5", "namLabel6", "answerLabel1", "answerLabel2"
+            "namLabel4", "namLabel5", "namLabel6", "answerLabel1", "answerLabel2", "answerLabel3"
         };
 
         [Theory]
@@ -20,12 +20,13 @@ namespace TenMake.Tests
         [InlineData(3, "LightPink")]
         public void ColourMenuColoursTheDigitsAndFormulas(int index, string colour)
         {
-            using (Form1 form = new Form1())
+            using (Form1 form = Ui.Dealt(9, 1, 5, 3))
             {
                 ToolStripComboBox colours = Ui.Get<ToolStripComboBox>(form, "fontColorToolStripComboBox");
                 colours.SelectedIndex = index == 0 ? 1 : 0;
 
                 colours.SelectedIndex = index;
+                Ui.PlayTen(form);
 
                 Assert.All(Coloured, name => Assert.Equal(Color.FromName(colour).ToArgb(), Ui.Label(form, name).ForeColor.ToArgb()));
             }

@@ -85,9 +85,10 @@ namespace TenMake.Tests
         }
 
         // With 9, 1, 5 and 3 dealt, plays (9 － 1) ＋ (5 － 3) = 10 and closes the clear dialog.
-        public static List<Form> PlayTen(Form1 form)
+        // The first formula's two digits go into its slots in the order given.
+        public static List<Form> PlayTen(Form1 form, string left = "RndNo1", string right = "RndNo2")
         {
-            Play(form, 1, "RndNo1", "RndNo2", Minus);
+            Play(form, 1, left, right, Minus);
             Play(form, 2, "RndNo3", "RndNo4", Minus);
             return Answering(() => Play(form, 3, "AnswerLabel1", "AnswerLabel2", Plus), dialog => dialog.Close());
         }
