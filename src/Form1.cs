@@ -2326,7 +2326,8 @@ namespace TenMake
             }
 
             // The preview uses the font and colour last chosen in the font dialog.
-            richTextBox.Font = fontDialog.Font;
+            // A copy, because Mono's FontDialog disposes a Font it handed out once another is chosen.
+            richTextBox.Font = new System.Drawing.Font(fontDialog.Font, fontDialog.Font.Style);
             richTextBox.ForeColor = fontDialog.Color;
             richTextBox.Text = saveString;
 
@@ -2365,7 +2366,7 @@ namespace TenMake
                     d5 + operatString3 + d6 + "=" + answer3.ToString() + "\r\n";
             }
 
-            richTextBox.Font = fontDialog.Font;
+            richTextBox.Font = new System.Drawing.Font(fontDialog.Font, fontDialog.Font.Style);
             richTextBox.ForeColor = fontDialog.Color;
             richTextBox.Text = saveString;
 
@@ -2995,7 +2996,7 @@ namespace TenMake
             // The result is not checked. After Cancel, Font and Color keep their earlier values
             // and are applied again.
             fontDialog.ShowDialog();
-            richTextBox.Font = fontDialog.Font;
+            richTextBox.Font = new System.Drawing.Font(fontDialog.Font, fontDialog.Font.Style);
             richTextBox.ForeColor = fontDialog.Color;
         }
 

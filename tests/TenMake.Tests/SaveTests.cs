@@ -40,13 +40,13 @@ namespace TenMake.Tests
             string path = TempFile(".rtf");
             using (Form1 form = Ui.Dealt(9, 1, 5, 3))
             {
+                form.Show();
                 Ui.PlayTen(form);
                 Ui.Click(form, "RichToolStripMenuItem_Click");
 
                 Panel preview = Ui.Get<Panel>(form, "richPanel");
                 RichTextBox text = Ui.Get<RichTextBox>(form, "richTextBox");
-                // The form is not on screen, so the panel's own flag is read, not Visible.
-                Assert.True(Ui.Get<bool>(preview, "is_visible"));
+                Assert.True(preview.Visible);
                 Assert.Equal("9153\n9－1=8\n5－3=2\n8＋2=10\n", text.Text.Replace("\r\n", "\n"));
 
                 FontDialog fonts = Ui.Get<FontDialog>(form, "fontDialog");
@@ -58,12 +58,16 @@ namespace TenMake.Tests
                     sizes.SelectedItem = sizes.Items.Cast<object>().First(size => size.ToString() == "20");
                     Ui.Get<Button>(fonts, "okButton").PerformClick();
                 });
+                // The preview paints with the chosen font once the dialog has closed. A paint that
+                // fails hides it, and with no handler for the error Mono ends the program.
+                text.Refresh();
+                Assert.True(text.Visible);
                 Assert.Equal("IPAGothic", text.Font.Name);
                 Assert.Equal(20f, text.Font.Size);
 
                 var dialog = Ui.Get<SaveFileDialog>(form, "saveFileDialog");
                 Ui.Answering(() => Ui.Click(form, "ConfirmButton_Click"), Ui.SaveAs(dialog, path));
-                Assert.False(Ui.Get<bool>(preview, "is_visible"));
+                Assert.False(preview.Visible);
             }
 
             // Mono's RTF writer mangles the full-width operators, so only the rest is compared.
