@@ -702,9 +702,10 @@ namespace TenMake
                                 break;
                         }
                     }
-                    // Only exact quotients produce a result. Otherwise answer stays 0 and answer2
-                    // keeps its earlier value.
-                    if (opePart1 % opePart2 == 0)
+                    // Only exact quotients produce a result. A result placed before its ＝ counts
+                    // as 0 and divides nothing. Without a result, answer stays 0 and answer2 keeps
+                    // its earlier value.
+                    if (opePart2 != 0 && opePart1 % opePart2 == 0)
                     {
                         answer = opePart1 / opePart2;
                     }
@@ -942,7 +943,7 @@ namespace TenMake
                                 break;
                         }
                     }
-                    if (opePart1 % opePart2 == 0)
+                    if (opePart2 != 0 && opePart1 % opePart2 == 0)
                     {
                         answer = opePart1 / opePart2;
                     }

@@ -32,15 +32,18 @@ namespace TenMake.Tests
             }
         }
 
+        // A first result placed before its ＝ is pressed counts as 0, which divides nothing.
         [Theory]
-        [InlineData(1)]
-        [InlineData(2)]
-        [InlineData(3)]
-        public void InexactDivisionWarnsAndGivesNoResult(int row)
+        [InlineData(1, "RndNo4")]
+        [InlineData(2, "RndNo4")]
+        [InlineData(3, "RndNo4")]
+        [InlineData(2, "AnswerLabel1")]
+        [InlineData(3, "AnswerLabel1")]
+        public void InexactDivisionWarnsAndGivesNoResult(int row, string left)
         {
             using (Form1 form = Ui.Dealt(2, 6, 1, 3))
             {
-                var seen = Ui.Answering(() => Ui.Play(form, row, "RndNo4", "RndNo1", Ui.Divide), box => box.Close());
+                var seen = Ui.Answering(() => Ui.Play(form, row, left, "RndNo1", Ui.Divide), box => box.Close());
 
                 Assert.StartsWith("割り切れません。", Ui.MessageText(seen[0]));
                 Assert.Equal("", Ui.Label(form, "answerLabel" + row).Text);
