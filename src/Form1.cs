@@ -127,32 +127,29 @@ namespace TenMake
             {
                 bool chkNum = false;
 
-                nam1 = (int)numeric1UpDown.Value;
-                nam2 = (int)numeric2UpDown.Value;
-                nam3 = (int)numeric3UpDown.Value;
-                nam4 = (int)numeric4UpDown.Value;
-
-                if (nam1 == nam2)
+                // The spinners are compared before nam1 to nam4 take them, so a refused set keeps
+                // the digits on screen.
+                if (numeric1UpDown.Value == numeric2UpDown.Value)
                 {
                     chkNum = true;
                 }
-                if (nam1 == nam3)
+                if (numeric1UpDown.Value == numeric3UpDown.Value)
                 {
                     chkNum = true;
                 }
-                if (nam1 == nam4)
+                if (numeric1UpDown.Value == numeric4UpDown.Value)
                 {
                     chkNum = true;
                 }
-                if (nam2 == nam3)
+                if (numeric2UpDown.Value == numeric3UpDown.Value)
                 {
                     chkNum = true;
                 }
-                if (nam2 == nam4)
+                if (numeric2UpDown.Value == numeric4UpDown.Value)
                 {
                     chkNum = true;
                 }
-                if (nam3 == nam4)
+                if (numeric3UpDown.Value == numeric4UpDown.Value)
                 {
                     chkNum = true;
                 }
@@ -164,6 +161,11 @@ namespace TenMake
                     MessageBox.Show("同じ数字を設定できません", "注意", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
+
+                nam1 = (int)numeric1UpDown.Value;
+                nam2 = (int)numeric2UpDown.Value;
+                nam3 = (int)numeric3UpDown.Value;
+                nam4 = (int)numeric4UpDown.Value;
 
             }
 
