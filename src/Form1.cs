@@ -48,9 +48,9 @@ namespace TenMake
         public static extern bool ReleaseCapture();
 
         /// <summary>
-        /// d1 to d6 hold the plain digit string for each formula slot. They are set only in digital
-        /// mode, where the slot label shows an image with empty text, and the save methods read
-        /// them instead of the labels.
+        /// d1 to d6 hold the plain digit string for each formula slot. They are filled only in
+        /// digital mode, where the slot label shows an image with empty text, and the save methods
+        /// read them instead of the labels. Reset empties them with the labels.
         /// </summary>
         String d1, d2, d3, d4, d5, d6;
         /// <summary>
@@ -1113,6 +1113,12 @@ namespace TenMake
             answerLabel1.Text = "";
             answerLabel2.Text = "";
             answerLabel3.Text = "";
+            d1 = "";
+            d2 = "";
+            d3 = "";
+            d4 = "";
+            d5 = "";
+            d6 = "";
         }
 
 
