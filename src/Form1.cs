@@ -1266,7 +1266,7 @@ namespace TenMake
                 return;
             }
 
-            if (answerLabel1.BackColor == System.Drawing.Color.DarkSlateGray)
+            if (panel6.BackColor == System.Drawing.Color.DarkSlateGray)
             {
                 selectReset();
                 selected = true;
@@ -1281,7 +1281,7 @@ namespace TenMake
             }
             else
             {
-                answerLabel1.BackColor = System.Drawing.Color.DarkSlateGray;
+                panel6.BackColor = System.Drawing.Color.DarkSlateGray;
                 setAnsCheck1 = false;
                 selected = false;
             }
@@ -1298,7 +1298,7 @@ namespace TenMake
                 return;
             }
 
-            if (answerLabel2.BackColor == System.Drawing.Color.DarkSlateGray)
+            if (panel7.BackColor == System.Drawing.Color.DarkSlateGray)
             {
                 selectReset();
                 selected = true;
@@ -1313,7 +1313,7 @@ namespace TenMake
             }
             else
             {
-                answerLabel2.BackColor = System.Drawing.Color.DarkSlateGray;
+                panel7.BackColor = System.Drawing.Color.DarkSlateGray;
                 setAnsCheck2 = false;
                 selected = false;
             }
