@@ -2556,6 +2556,8 @@ namespace TenMake
                 // bitmap. The first figure ends at x 50, leaving a 5-pixel gap.
                 workNamber = namber / 10;
                 p1 = namber % 10;
+                g.Dispose();
+                bitmap.Dispose();
                 bitmap = new System.Drawing.Bitmap(108, 86);
                 g = System.Drawing.Graphics.FromImage(bitmap);
 
@@ -2708,6 +2710,8 @@ namespace TenMake
             g.DrawPath(pen, CreateHorizontalSegment(
                 rc.X + thickness, rc.Y + thickness + workH, workW, thickness
             ));
+            brush.Dispose();
+            pen.Dispose();
         }
 
         /// <summary>
